@@ -1,0 +1,32 @@
+using Newtonsoft.Json;
+
+namespace EDGE.Application.Processing.Domain.AggregatesModel.Fees
+{
+    /// <summary>
+    /// Fee amounts for this record type, read from and written to JSON. Every amount is a
+    /// whole-number int, so fractional values cannot be held.
+    /// </summary>
+    public class COASTALVeryHigh
+    {
+        [JsonProperty(PropertyName = "FilingFee")]
+        public int FilingFee;
+        [JsonProperty(PropertyName = "PurchasePermitFee")]
+        public int PurchasePermitFee;
+        [JsonProperty(PropertyName = "PossessPermitFee")]
+        public int PossessPermitFee;
+        [JsonProperty(PropertyName = "ConstructionPermitFee")]
+        public int ConstructionPermitFee;
+        [JsonProperty(PropertyName = "LicenseFee")]
+        public int LicenseFee;
+        [JsonProperty(PropertyName = "InspectionFee")]
+        public int InspectionFee;
+        [JsonProperty(PropertyName = "ModificationFee")]
+        public int ModificationFee;
+        /// <summary>
+        /// The JSON key matches the field name, so renaming the field alone leaves the stored key
+        /// unchanged.
+        /// </summary>
+        [JsonProperty(PropertyName = "DocumentaryStampTax")]
+        public int DocumentaryStampTax;
+    }
+}

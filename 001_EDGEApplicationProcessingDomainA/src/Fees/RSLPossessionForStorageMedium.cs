@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace EDGE.Application.Processing.Domain.AggregatesModel.Fees;
+
+/// <summary>
+/// Same shape as the High and Low storage records. Each absent key defaults to 0.
+/// </summary>
+public class RSLPossessionForStorageMedium
+{
+    [JsonProperty("PossessPermitFee")]
+    public int PossessPermitFee;
+
+    [JsonProperty("DocumentaryStampTax")]
+    public int DocumentaryStampTax;
+}

@@ -1,0 +1,21 @@
+using Newtonsoft.Json;
+
+namespace EDGE.Application.Processing.Domain.AggregatesModel.Fees;
+
+/// <summary>
+/// Same four keys as the fixed and land-based duplex records. An absent key reads as 0.
+/// </summary>
+public class RSLRENEWDUPLEXMEDIUMREPEATER
+{
+    [JsonProperty("ConstructionPermitFee")]
+    public int ConstructionPermitFee;
+
+    [JsonProperty("LicenseFee")]
+    public int LicenseFee;
+
+    [JsonProperty("InspectionFee")]
+    public int InspectionFee;
+
+    [JsonProperty("DocumentaryStampTax")]
+    public int DocumentaryStampTax;
+}
