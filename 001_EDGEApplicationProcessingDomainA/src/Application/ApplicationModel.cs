@@ -1,10 +1,6 @@
 using EDGE.Application.Processing.Domain.AggregatesModel.Address;
-using EDGE.Application.Processing.Domain.AggregatesModel.Amnesty;
 using EDGE.Application.Processing.Domain.AggregatesModel.Applicant;
 using EDGE.Application.Processing.Domain.AggregatesModel.Base;
-using EDGE.Application.Processing.Domain.AggregatesModel.Payment;
-using EDGE.Application.Processing.Domain.AggregatesModel.Personnel;
-using EDGE.Application.Processing.Domain.AggregatesModel.Renew;
 using EDGE.Application.Processing.Domain.AggregatesModel.Schedule;
 using Newtonsoft.Json;
 using System;

@@ -1,5 +1,7 @@
 namespace EDGE.Application.Processing.Domain.AggregatesModel.Application.Pdf;
 
+using System;
+
 /// <summary>
 /// Carries the fields of a permit to purchase for private or government use. DateOfIssue is the
 /// only non-string member.
