@@ -1,3 +1,4 @@
+using EDGE.Application.Processing.API;
 using EDGE.Application.Processing.Domain.AggregatesModel.Application;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Newtonsoft.Json;
@@ -30,7 +31,7 @@ namespace EDGE.Application.Processing.Tests.Integrations
         [Fact]
         public async Task When_Application_Submission_ShoulExpect_200StatusCodeReponse()
         {
-            var text = File.ReadAllText(@"Integrations\Mock\edge_application.json");
+            var text = File.ReadAllText(Path.Combine("Integrations", "Mock", "edge_application.json"));
             var data = JsonConvert.DeserializeObject<ApplicationModel>(text);
             var content = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json");
             // Default headers go on every request this client sends.
