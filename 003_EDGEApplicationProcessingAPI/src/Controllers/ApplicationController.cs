@@ -12,7 +12,6 @@ namespace EDGE.Application.Processing.API.Controllers
     /// Serves the applications held in the JSON file that the setting "ApplicationsFile" names,
     /// relative to the content root. The file is read on each request.
     /// </summary>
-    [ApiController]
     [Route("applications")]
     public class ApplicationController : ControllerBase
     {
