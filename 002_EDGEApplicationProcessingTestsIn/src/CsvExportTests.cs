@@ -20,7 +20,7 @@ namespace EDGE.Application.Processing.Tests.Integrations
                 {
                     _id = "a1",
                     Region = "NCR",
-                    Renew = new ApplicationRenewModel { Renewed = true, RenewedFrom = "a0" },
+                    Renew = new ApplicationRenewModel { Renewed = true, RenewedFrom = "a0", ApplicationType = new ApplicationTypeModel { ServiceCode = "RSL" } },
                     Applicant = new ApplicantDTO
                     {
                         Address = new AddressModel { Region = "Region IV-A" },
@@ -48,6 +48,7 @@ namespace EDGE.Application.Processing.Tests.Integrations
             Assert.Equal("Region IV-A", reader.GetField("ApplicantRegion"));
             Assert.Equal("True", reader.GetField("Renewed"));
             Assert.Equal("a0", reader.GetField("RenewedFrom"));
+            Assert.StartsWith("{\"serviceCode\":\"RSL\",", reader.GetField("RenewApplicationType"));
             Assert.Equal("09171234567", reader.GetField("ContactNumber"));
             Assert.Equal("thumb.png", reader.GetField("ProfilePictureThumb"));
             Assert.StartsWith("[{\"original\":\"receipt.png\",\"thumb\":null", reader.GetField("ProofOfPayment"));
@@ -57,6 +58,7 @@ namespace EDGE.Application.Processing.Tests.Integrations
             Assert.Equal("a2", reader.GetField("Id"));
             Assert.Equal("", reader.GetField("ApplicantRegion"));
             Assert.Equal("", reader.GetField("RenewedFrom"));
+            Assert.Equal("", reader.GetField("RenewApplicationType"));
             Assert.Equal("", reader.GetField("ProfilePictureThumb"));
             Assert.Equal("null", reader.GetField("ProofOfPayment"));
             Assert.False(reader.Read());

@@ -48,7 +48,11 @@ namespace EDGE.Application.Processing.Domain.AggregatesModel.Application
             Map(m => m.Renew.ForRenewal).Name("RenewForRenewal");
             Map(m => m.Renew.Renewed).Name("Renewed");
             Map(m => m.Renew.RenewedFrom).Name("RenewedFrom");
-            Map(m => m.Renew.ApplicationType).Name("RenewApplicationType");
+            // The application type is an object, so it is written as compact JSON too; the cell
+            // stays empty when there is no renewal.
+            Map(m => m.Renew.ApplicationType).Name("RenewApplicationType").Convert(args =>
+                args.Value.Renew == null ? null : JsonConvert.SerializeObject(args.Value.Renew.ApplicationType, Formatting.None)
+            );
             Map(m => m.Applicant._id).Name("ApplicantId");
             Map(m => m.Applicant.Type).Name("ApplicantType");
             Map(m => m.Applicant.UserId).Name("UserId");
