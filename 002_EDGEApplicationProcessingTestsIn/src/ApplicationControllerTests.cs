@@ -7,6 +7,7 @@ using System.IO;
 using System.Text;
 using System.Threading.Tasks;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using Xunit;
 using System.Net;
 
@@ -35,7 +36,7 @@ namespace EDGE.Application.Processing.Tests.Integrations
             var data = JsonConvert.DeserializeObject<ApplicationModel>(text);
             var content = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json");
             // Default headers go on every request this client sends.
-            _client.DefaultRequestHeaders.Add("Bearer", _token);
+            _client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", _token);
             var response = await _client.GetAsync("/applications");
             var stringResponse = string.Empty;
             var strResult = await response.Content.ReadAsStringAsync();
