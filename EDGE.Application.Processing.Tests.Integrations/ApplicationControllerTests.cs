@@ -38,9 +38,7 @@ namespace EDGE.Application.Processing.Tests.Integrations
             // Default headers go on every request this client sends.
             _client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", _token);
             var response = await _client.GetAsync("/applications");
-            var stringResponse = string.Empty;
-            var strResult = await response.Content.ReadAsStringAsync();
-            stringResponse = strResult;
+            var stringResponse = await response.Content.ReadAsStringAsync();
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         }
     }
